@@ -1,0 +1,45 @@
+using System.Globalization;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Resources;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace WindowsApplication1.My.Resources {
+    [GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [StandardModuleAttribute()]
+    [HideModuleNameAttribute()]
+    [DebuggerNonUserCodeAttribute()]
+    internal sealed class Resources {
+        
+        private static System.Resources.ResourceManager resourceMan;
+        private static System.Globalization.CultureInfo resourceCulture;
+        
+        private Resources() {
+        }
+        
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        internal static System.Resources.ResourceManager ResourceManager {
+            get {
+                object objTemp1 = resourceMan;
+                if ((objTemp1 == null)) {
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                    objTemp1 = resourceMan;
+                }
+                return ((System.Resources.ResourceManager)(objTemp1));
+            }
+        }
+        
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        internal static System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+    }
+}
