@@ -492,38 +492,56 @@ namespace WindowsApplication1 {
         }
         private void Button1_Click(object sender, System.EventArgs e) {
             // Character to decimal code
-
-            this.TextBox4.Text = Microsoft.VisualBasic.Strings.AscW(this.TextBox1.Text).ToString();
-            A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
-            this.TextBox5.Text = Microsoft.VisualBasic.Conversion.Hex(A);
-            //Hex character code
+            try {
+                this.TextBox4.Text = Microsoft.VisualBasic.Strings.AscW(this.TextBox1.Text).ToString();
+                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
+                this.TextBox5.Text = Microsoft.VisualBasic.Conversion.Hex(A);
+                //Hex character code
+            } catch (ArgumentException ex) {
+                MessageBox.Show(ex.Message, this.Text);
+            }
         }
 
         private void Button2_Click(object sender, System.EventArgs e) {
             //Hex to decimal
-            this.TextBox6.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger("&H" + this.TextBox2.Text).ToString();
+            try {
+                this.TextBox6.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger("&H" + this.TextBox2.Text).ToString();
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, this.Text);
+            }
         }
 
         private void Button3_Click(object sender, System.EventArgs e) {
             //Decimal to hex
-            A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox3.Text)));
-            this.TextBox7.Text = Microsoft.VisualBasic.Conversion.Hex(A);
+            try {
+                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox3.Text)));
+                this.TextBox7.Text = Microsoft.VisualBasic.Conversion.Hex(A);
+            } catch (OverflowException ex) {
+                MessageBox.Show(ex.Message, this.Text);
+            }
 
         }
 
         private void Button4_Click(object sender, System.EventArgs e) {
             //Decimal to character
+            try {
+                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
 
-            A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
-
-            this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(A).ToString();
+                this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(A).ToString();
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, this.Text);
+            }
         }
 
         private void Button5_Click(object sender, System.EventArgs e) {
             //hex to character
-            A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(("&H" + this.TextBox5.Text))));
+            try {
+                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(("&H" + this.TextBox5.Text))));
 
-            this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(A).ToString();
+                this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(A).ToString();
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, this.Text);
+            }
         }
 
         private void Button6_Click(object sender, System.EventArgs e) {
@@ -543,12 +561,16 @@ namespace WindowsApplication1 {
         private void Button7_Click(object sender, System.EventArgs e) {
             string s = TextBox9.Text;
 
-            // Convert into bytes
-            byte[] decbuff = System.Convert.FromBase64String(s);
+            try {
+                // Convert into bytes
+                byte[] decbuff = System.Convert.FromBase64String(s);
 
-            // Retrieve a string from the byte array using the UTF-8 text encoding.
-            s = System.Text.Encoding.UTF8.GetString(decbuff);
-            TextBox10.Text = s;
+                // Retrieve a string from the byte array using the UTF-8 text encoding.
+                s = System.Text.Encoding.UTF8.GetString(decbuff);
+                TextBox10.Text = s;
+            } catch (FormatException ex) {
+                MessageBox.Show(ex.Message, this.Text);
+            }
         }
 
         private void Button8_Click(object sender, System.EventArgs e) {

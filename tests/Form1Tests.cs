@@ -38,12 +38,30 @@ public class Form1Tests {
         }
     }
 
+    private static void Refused(Func<Form1, Button> button, Action<Form1> input, Func<Form1, TextBox> output) {
+        bool told = false;
+        EventHandler idle = (s, e) => {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) {
+                told = true;
+                dialog.Close();
+            }
+        };
+        Application.Idle += idle;
+        try {
+            Click(button, input, f => Assert.Equal("", output(f).Text));
+        } finally {
+            Application.Idle -= idle;
+        }
+        Assert.True(told);
+    }
+
     [Fact]
     public void CharacterCodesGivesDecimalAndHex() {
         Click(f => f.Button1, f => f.TextBox1.Text = "Ω", f => {
             Assert.Equal("937", f.TextBox4.Text);
             Assert.Equal("3A9", f.TextBox5.Text);
         });
+        Refused(f => f.Button1, f => f.TextBox1.Text = "", f => f.TextBox4);
     }
 
     [Fact]
@@ -59,6 +77,7 @@ public class Form1Tests {
     [Fact]
     public void HexToDecimal() {
         Click(f => f.Button2, f => f.TextBox2.Text = "1F600", f => Assert.Equal("128512", f.TextBox6.Text));
+        Refused(f => f.Button2, f => f.TextBox2.Text = "zz", f => f.TextBox6);
     }
 
     [Fact]
@@ -76,6 +95,7 @@ public class Form1Tests {
     [Fact]
     public void Base64ToText() {
         Click(f => f.Button7, f => f.TextBox9.Text = "aMOpbGxvIOKCrCDwn5iA", f => Assert.Equal("héllo € 😀", f.TextBox10.Text));
+        Refused(f => f.Button7, f => f.TextBox9.Text = "aGk!", f => f.TextBox10);
     }
 
     [Fact]
