@@ -28,18 +28,10 @@ namespace WindowsApplication1.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object addedHandlerLockObject = MySettings.addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
-                    bool lockTaken = false;
-                    try {
-                        System.Threading.Monitor.Enter(addedHandlerLockObject, ref lockTaken);
+                    lock (addedHandlerLockObject) {
                         if ((MySettings.addedHandler == false)) {
                             MyProject.Application.Shutdown += AutoSaveSettings;
                             MySettings.addedHandler = true;
-                        }
-                    } finally {
-                        if (lockTaken) {
-                            System.Threading.Monitor.Exit(addedHandlerLockObject);
                         }
                     }
                 }

@@ -22,13 +22,11 @@ namespace WindowsApplication1.My.Resources {
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         internal static System.Resources.ResourceManager ResourceManager {
             get {
-                object objTemp1 = resourceMan;
-                if ((objTemp1 == null)) {
+                if ((resourceMan == null)) {
                     System.Resources.ResourceManager temp = new System.Resources.ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
-                    objTemp1 = resourceMan;
                 }
-                return ((System.Resources.ResourceManager)(objTemp1));
+                return resourceMan;
             }
         }
         
