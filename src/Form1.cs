@@ -30,7 +30,7 @@ namespace WindowsApplication1 {
         private System.Windows.Forms.Button _Button8;
         private System.Windows.Forms.Label _Label4;
         private System.Windows.Forms.Label _Label5;
-        private int A;
+        private int code;
         public Form1() : base() {
             this.InitializeComponent();
         }
@@ -311,13 +311,13 @@ namespace WindowsApplication1 {
             get { return _Button1; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button1_Click);
+                System.EventHandler handler = new System.EventHandler(Button1_Click);
                 if (_Button1 != null) {
-                    _Button1.Click -= value1;
+                    _Button1.Click -= handler;
                 }
                 _Button1 = value;
                 if (_Button1 != null) {
-                    _Button1.Click += value1;
+                    _Button1.Click += handler;
                 }
             }
         }
@@ -336,13 +336,13 @@ namespace WindowsApplication1 {
             get { return _Button2; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button2_Click);
+                System.EventHandler handler = new System.EventHandler(Button2_Click);
                 if (_Button2 != null) {
-                    _Button2.Click -= value1;
+                    _Button2.Click -= handler;
                 }
                 _Button2 = value;
                 if (_Button2 != null) {
-                    _Button2.Click += value1;
+                    _Button2.Click += handler;
                 }
             }
         }
@@ -350,13 +350,13 @@ namespace WindowsApplication1 {
             get { return _Button3; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button3_Click);
+                System.EventHandler handler = new System.EventHandler(Button3_Click);
                 if (_Button3 != null) {
-                    _Button3.Click -= value1;
+                    _Button3.Click -= handler;
                 }
                 _Button3 = value;
                 if (_Button3 != null) {
-                    _Button3.Click += value1;
+                    _Button3.Click += handler;
                 }
             }
         }
@@ -399,13 +399,13 @@ namespace WindowsApplication1 {
             get { return _Button4; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button4_Click);
+                System.EventHandler handler = new System.EventHandler(Button4_Click);
                 if (_Button4 != null) {
-                    _Button4.Click -= value1;
+                    _Button4.Click -= handler;
                 }
                 _Button4 = value;
                 if (_Button4 != null) {
-                    _Button4.Click += value1;
+                    _Button4.Click += handler;
                 }
             }
         }
@@ -418,13 +418,13 @@ namespace WindowsApplication1 {
             get { return _Button5; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button5_Click);
+                System.EventHandler handler = new System.EventHandler(Button5_Click);
                 if (_Button5 != null) {
-                    _Button5.Click -= value1;
+                    _Button5.Click -= handler;
                 }
                 _Button5 = value;
                 if (_Button5 != null) {
-                    _Button5.Click += value1;
+                    _Button5.Click += handler;
                 }
             }
         }
@@ -432,13 +432,13 @@ namespace WindowsApplication1 {
             get { return _Button6; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button6_Click);
+                System.EventHandler handler = new System.EventHandler(Button6_Click);
                 if (_Button6 != null) {
-                    _Button6.Click -= value1;
+                    _Button6.Click -= handler;
                 }
                 _Button6 = value;
                 if (_Button6 != null) {
-                    _Button6.Click += value1;
+                    _Button6.Click += handler;
                 }
             }
         }
@@ -456,13 +456,13 @@ namespace WindowsApplication1 {
             get { return _Button7; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button7_Click);
+                System.EventHandler handler = new System.EventHandler(Button7_Click);
                 if (_Button7 != null) {
-                    _Button7.Click -= value1;
+                    _Button7.Click -= handler;
                 }
                 _Button7 = value;
                 if (_Button7 != null) {
-                    _Button7.Click += value1;
+                    _Button7.Click += handler;
                 }
             }
         }
@@ -470,13 +470,13 @@ namespace WindowsApplication1 {
             get { return _Button8; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button8_Click);
+                System.EventHandler handler = new System.EventHandler(Button8_Click);
                 if (_Button8 != null) {
-                    _Button8.Click -= value1;
+                    _Button8.Click -= handler;
                 }
                 _Button8 = value;
                 if (_Button8 != null) {
-                    _Button8.Click += value1;
+                    _Button8.Click += handler;
                 }
             }
         }
@@ -494,8 +494,8 @@ namespace WindowsApplication1 {
             // Character to decimal code
             try {
                 this.TextBox4.Text = Microsoft.VisualBasic.Strings.AscW(this.TextBox1.Text).ToString();
-                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
-                this.TextBox5.Text = Microsoft.VisualBasic.Conversion.Hex(A);
+                code = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
+                this.TextBox5.Text = Microsoft.VisualBasic.Conversion.Hex(code);
                 //Hex character code
             } catch (ArgumentException ex) {
                 MessageBox.Show(ex.Message, this.Text);
@@ -514,8 +514,8 @@ namespace WindowsApplication1 {
         private void Button3_Click(object sender, System.EventArgs e) {
             //Decimal to hex
             try {
-                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox3.Text)));
-                this.TextBox7.Text = Microsoft.VisualBasic.Conversion.Hex(A);
+                code = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox3.Text)));
+                this.TextBox7.Text = Microsoft.VisualBasic.Conversion.Hex(code);
             } catch (OverflowException ex) {
                 MessageBox.Show(ex.Message, this.Text);
             }
@@ -525,9 +525,9 @@ namespace WindowsApplication1 {
         private void Button4_Click(object sender, System.EventArgs e) {
             //Decimal to character
             try {
-                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
+                code = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(this.TextBox4.Text)));
 
-                this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(A).ToString();
+                this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(code).ToString();
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message, this.Text);
             }
@@ -536,9 +536,9 @@ namespace WindowsApplication1 {
         private void Button5_Click(object sender, System.EventArgs e) {
             //hex to character
             try {
-                A = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(("&H" + this.TextBox5.Text))));
+                code = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(("&H" + this.TextBox5.Text))));
 
-                this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(A).ToString();
+                this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(code).ToString();
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message, this.Text);
             }
