@@ -536,7 +536,7 @@ namespace WindowsApplication1 {
         private void Button5_Click(object sender, System.EventArgs e) {
             //hex to character
             try {
-                code = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(("&H" + this.TextBox5.Text))));
+                code = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val("&H" + this.TextBox5.Text)));
 
                 this.TextBox8.Text = Microsoft.VisualBasic.Strings.ChrW(code).ToString();
             } catch (Exception ex) {
@@ -575,11 +575,9 @@ namespace WindowsApplication1 {
 
         private void Button8_Click(object sender, System.EventArgs e) {
             string text = TextBox10.Text;
-            byte[] barray;
-            barray = System.Text.Encoding.UTF8.GetBytes(text);
+            byte[] barray = System.Text.Encoding.UTF8.GetBytes(text);
 
-            string Result = System.Convert.ToBase64String(barray);
-            TextBox9.Text = Result;
+            TextBox9.Text = System.Convert.ToBase64String(barray);
 
         }
     }
